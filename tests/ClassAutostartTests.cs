@@ -1,0 +1,42 @@
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace extgmode.Tests
+{
+    public class ClassAutostartTests
+    {
+        // Under the test host there is no entry assembly, so Application.ProductName is the
+        // name of the assembly that calls it: the program's own.
+        static readonly string name = typeof(ClassAutostart).Assembly.GetName().Name;
+
+        // Windows always has the Run key; Mono's registry starts without it.
+        static RegistryKey OpenRun()
+        {
+            return Registry.CurrentUser.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
+        }
+
+        [Fact]
+        public void OnWritesPathWithFlagAndOffDeletesIt()
+        {
+            RegistryKey rk = OpenRun();
+            ClassAutostart.setAutostartRegistry(true);
+            Assert.Equal(Application.ExecutablePath + " autostart", rk.GetValue(name));
+            Assert.True(ClassAutostart.getAutostartInit());
+
+            ClassAutostart.setAutostartRegistry(false);
+            Assert.False(ClassAutostart.getAutostartInit());
+            Assert.Null(rk.GetValue(name));
+            ClassAutostart.setAutostartRegistry(false);
+        }
+
+        [Fact]
+        public void ValueForAnotherPathIsRemoved()
+        {
+            RegistryKey rk = OpenRun();
+            rk.SetValue(name, "/elsewhere/extgmode.exe autostart");
+            Assert.False(ClassAutostart.getAutostartInit());
+            Assert.Null(rk.GetValue(name));
+        }
+    }
+}
