@@ -28,6 +28,7 @@ namespace extgmode
                     isAutostart = false;
                 }
             }
+            rk.Close();
             return isAutostart;
         }
 
@@ -44,6 +45,7 @@ namespace extgmode
             {
                 rk.DeleteValue(Application.ProductName, false);
             }
+            rk.Close();
         }
 
     }          

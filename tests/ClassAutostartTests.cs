@@ -10,7 +10,9 @@ namespace extgmode.Tests
         // name of the assembly that calls it: the program's own.
         static readonly string name = typeof(ClassAutostart).Assembly.GetName().Name;
 
-        // Windows always has the Run key; Mono's registry starts without it.
+        // Windows always has the Run key; Mono's registry starts without it. Each read opens
+        // the key afresh, as the program does: under Mono a key held open goes stale once
+        // another key on the same path is closed.
         static RegistryKey OpenRun()
         {
             return Registry.CurrentUser.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
@@ -19,14 +21,14 @@ namespace extgmode.Tests
         [Fact]
         public void OnWritesPathWithFlagAndOffDeletesIt()
         {
-            RegistryKey rk = OpenRun();
+            OpenRun().Close();
             ClassAutostart.setAutostartRegistry(true);
-            Assert.Equal(Application.ExecutablePath + " autostart", rk.GetValue(name));
+            Assert.Equal(Application.ExecutablePath + " autostart", OpenRun().GetValue(name));
             Assert.True(ClassAutostart.getAutostartInit());
 
             ClassAutostart.setAutostartRegistry(false);
             Assert.False(ClassAutostart.getAutostartInit());
-            Assert.Null(rk.GetValue(name));
+            Assert.Null(OpenRun().GetValue(name));
             ClassAutostart.setAutostartRegistry(false);
         }
 
@@ -35,8 +37,9 @@ namespace extgmode.Tests
         {
             RegistryKey rk = OpenRun();
             rk.SetValue(name, "/elsewhere/extgmode.exe autostart");
+            rk.Close();
             Assert.False(ClassAutostart.getAutostartInit());
-            Assert.Null(rk.GetValue(name));
+            Assert.Null(OpenRun().GetValue(name));
         }
     }
 }
